@@ -111,7 +111,7 @@ namespace VBDBCMDUIUtility
                 ProcessStartInfo psi = new ProcessStartInfo();
                 psi.Arguments = command.ToString();
                 psi.CreateNoWindow = false;
-                psi.FileName = appPath + "\\UtilityDlls\\vsdbcmd.exe ";
+                psi.FileName = appPath + "\\UtilityDlls\\vsdbcmd.exe";
                 psi.WorkingDirectory = appPath;
                 psi.UseShellExecute = false;
                 psi.WindowStyle = ProcessWindowStyle.Hidden;
