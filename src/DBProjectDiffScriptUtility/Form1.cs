@@ -87,7 +87,6 @@ namespace VBDBCMDUIUtility
             command.Append("/p:DropConstraintsNotInSource=" + chkDropConstraintsNotInSource.Checked.ToString() + " ");
             command.Append("/p:DropIndexesNotInSource=" + chkDropIndexesNotInSource.Checked.ToString() + " ");
             command.Append("/p:EnforceMinimalDependencies=" + chkEnforceMinimalDependencies.Checked.ToString() + " ");
-            command.Append("/p:IgnoreDefaultSchema=True ");
             command.Append("/p:GenerateDeployStateChecks=" + chkGenerateDeployStateChecks.Checked.ToString() + " ");
             command.Append("/p:GenerateDropsIfNotInProject=" + chkGenerateDropsIfNotInProject.Checked.ToString() + " ");
             command.Append("/p:IgnoreComments=" + chkIgnoreComments.Checked.ToString() + " ");

@@ -126,6 +126,7 @@ namespace DBProjectDiffScriptUtility.Tests
             string source = WriteModel("Source.dbschema", "[dbo].[Orders]", "[dbo].[Customers]");
             string target = WriteModel("Target.dbschema", "[dbo].[Customers]", "[dbo].[Legacy]");
             Find<CheckBox>("chkCommentOutSetVarDeclarations").Checked = false;
+            Find<CheckBox>("chkIgnoreDefaultSchema").Checked = false;
 
             Execute(source, target, manifest, "Sales");
 
@@ -133,6 +134,8 @@ namespace DBProjectDiffScriptUtility.Tests
             Assert.StartsWith("vsdbcmd.exe /a:Deploy /dsp:Sql /dd- ", command);
             Assert.Contains("/ModelFile:\"" + source + "\" /TargetModelFile:\"" + target + "\" /Manifest:\"" + manifest + "\" /p:TargetDatabase=\"Sales\" ", command);
             Assert.Contains("/p:CommentOutSetVarDeclarations=False ", command);
+            Assert.Contains("/p:IgnoreDefaultSchema=False ", command);
+            Assert.DoesNotContain("/p:IgnoreDefaultSchema=True ", command);
             string script = Find<RichTextBox>("txtDiffScript").Text;
             Assert.Contains(":setvar DatabaseName \"Sales\"", script);
             Assert.DoesNotContain("-- :setvar", script);
