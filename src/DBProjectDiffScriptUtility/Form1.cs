@@ -43,19 +43,19 @@ namespace VBDBCMDUIUtility
         {
             if (txtSourceModelFile.Text == string.Empty)
             {
-                DialogResult dr=MessageBox.Show("Enter the Source Model File path ");       
+                MessageBox.Show("Enter the Source Model File path ");       
                 return;
             }
             if (txtTargetModelFile.Text==string.Empty)
             {
-                DialogResult dr = MessageBox.Show("Enter the Target Model File path ");
+                MessageBox.Show("Enter the Target Model File path ");
                 return;
             }
             if (rdoIncludeSourceManifest.Checked)
             {
                 if(txtSourceManifestFile.Text==string.Empty)
                 {
-                    DialogResult dr = MessageBox.Show("Enter the Source Manifest File path ");
+                    MessageBox.Show("Enter the Source Manifest File path ");
                     return;
                 }
             }
